@@ -21,32 +21,6 @@ public partial class Form1 : Form
         base.Dispose(disposing);
     }
 
-    // Required by the Windows Form Designer
-    private System.ComponentModel.IContainer components;
-    private const int MAXSERIALNUMBERLENGTH = 10;
-    private const int BUTTONSIZE = 90;
-    public ToolStripStatusLabel LabelUSBError;
-
-    internal DataGridView BinInfo20;
-    private Label WaitMessage;
-
-    internal RadioButton rbEMUL;
-
-    internal RadioButton rbHDCP_PASS;
-
-    internal RadioButton rbHDCP_NONE;
-
-    internal RadioButton rbHDCP_22;
-
-    internal RadioButton rbEDID;
-
-    internal DataGridView BinInfo51;
-
-    internal DataGridView BinInfoPass;
-
-    internal TrackBar TrackBarEDIDReadProgress;
-
-    internal Label labelEDIDReadProgress;
     private void rbHDCP_PASS_Click(object sender, EventArgs e)
     {
         if (USBClass.USBGetSuccess == false)
