@@ -38,6 +38,40 @@ public partial class Form1 : Form
         }
     }
 
+    private void rbHDCP_22_Click(object sender, EventArgs e)
+    {
+        if (USBClass.USBGetSuccess == false)
+            return;
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        {
+            USBClass.InputReport01[0] = BUTTONSIZE;
+            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[2] = 6;
+            USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
+            SLAB_HID_DEVICE.Hid.Close();
+            rbHDCP_22.ImageIndex = 1;
+            rbHDCP_PASS.ImageIndex = 0;
+            rbHDCP_NONE.ImageIndex = 0;
+        }
+    }
+
+    private void rbHDCP_NONE_Click(object sender, EventArgs e)
+    {
+        if (USBClass.USBGetSuccess == false)
+            return;
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        {
+            USBClass.InputReport01[0] = BUTTONSIZE;
+            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[2] = 7;
+            USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
+            SLAB_HID_DEVICE.Hid.Close();
+            rbHDCP_22.ImageIndex = 0;
+            rbHDCP_PASS.ImageIndex = 0;
+            rbHDCP_NONE.ImageIndex = 1;
+        }
+    }
+
     private void rbEMUL_Click(object sender, EventArgs e)
     {
         if (USBClass.USBGetSuccess == false)
@@ -116,6 +150,21 @@ public partial class Form1 : Form
             USBClass.InputReport01[2] = 13;
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
+        }
+    }
+
+    private void buttonLearnEDID_Click(object sender, EventArgs e)
+    {
+        if (USBClass.USBGetSuccess == false)
+            return;
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        {
+            USBClass.InputReport01[0] = BUTTONSIZE;
+            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[2] = 17;
+            USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
+            SLAB_HID_DEVICE.Hid.Close();
+            USBClass.USBReadEDID(USBClass.SelectedUSBDevice);
         }
     }
 
@@ -262,6 +311,7 @@ public partial class Form1 : Form
                     USBClass.InputReport01[3] = 0xAA;
                     USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
                     SLAB_HID_DEVICE.Hid.Close();
+                    USBClass.USBReadEDID(USBClass.SelectedUSBDevice);
                 }
                 WaitMessage.Text = "";
             }

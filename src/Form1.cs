@@ -360,9 +360,9 @@ namespace GUI
 			{
 				SLAB_HID_DEVICE.Hid.SetTimeouts(1000, 1000);			  		  
 				USBClass.InputReport01[0] = 0x01;
-				// Reads the 17-byte input report 1 over the control pipe. The device name sits at
+				// Reads input report 1 over the control pipe, far enough to hold the device name at
 				// bytes 13..20.
-				USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, 17));
+				USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, USBClass.REPORTSIZE));
 				SLAB_HID_DEVICE.Hid.Close();
 				for (i = 0; i < MAXDEVNAMELENGH; i++)
 				{
@@ -390,6 +390,7 @@ namespace GUI
 		{
 			const bool ENABLE = true;
 
+			ControlsGroup.Enabled = type;
 			if (type == ENABLE)
 			{
 				// Mode 0 still allows the tools menu and debug group, but hides the device
@@ -875,6 +876,206 @@ namespace GUI
 		private void ToolBarExitButton_Click(object sender, EventArgs e)
 		{
 			Application.Exit();
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			USBClass.MainForm = this;
+			LabelSWVERSION.Text = "SW " + SOFTWARE_VERSION;
+			GroupBoxControlToolTip = new ToolTip(components);
+			ControlGroupToolTip = new ToolTip(components);
+			StatusGroupToolTip = new ToolTip(components);
+			GroupBoxControlToolTip.SetToolTip(GroupBoxControl, "Click a setting to send it to the unit");
+			InitializeTable();
+			FormAccess(false);
+			timer1.Interval = (int)TimerInterval.Value;
+			timer1.Enabled = true;
+			timerElapsed.Interval = 1000;
+			timerElapsed.Enabled = true;
+		}
+
+		// Polls for units. When the count changes, the list is rebuilt and the same entry chosen
+		// again if it is still there; otherwise the selected unit's report refreshes the form.
+		private void timer1_Tick(object sender, EventArgs e)
+		{
+			uint application = USBClass.USBCountDevices(1);
+			uint found = application + USBClass.USBCountDevices(0);
+
+			if (found != USBClass.LastUSBDevicesFound || application != USBClass.USBDevicesAttached)
+			{
+				int selected = DevSelector.SelectedIndex;
+				int mode = USBClass.USBDeviceMode;
+				USBClass.LastUSBDevicesFound = found;
+				USBClass.USBDevicesAttached = application;
+				DevSelector.Items.Clear();
+				DevSelector.Items.Add("Select a Device");
+				for (uint i = 1; i <= found; i++)
+				{
+					uint idx = i <= application ? i : i - application;
+					USBClass.USBDeviceMode = i <= application ? 1 : 0;
+					USBClass.FormUpdating = true;
+					string serial = GetSerialNumber(idx).ToString();
+					// GetSerialNumber clears FormUpdating when it gives the unit a new serial
+					// number: the text box then sends it to that unit.
+					if (!USBClass.FormUpdating)
+					{
+						USBClass.SelectedUSBDevice = idx;
+						SerialNumber.Text = serial;
+					}
+					DevSelector.Items.Add((i <= application ? "" : "BOOT ") + GetDeviceString(idx).ToString().Trim() + " - " + serial);
+				}
+				USBClass.FormUpdating = false;
+				USBClass.USBDeviceMode = mode;
+				DevSelector.SelectedIndex = selected > 0 && selected < DevSelector.Items.Count ? selected : 0;
+			}
+			else if (USBClass.SelectedUSBDevice > 0)
+			{
+				USBClass.USBGetReport(USBClass.SelectedUSBDevice, FIRMWARE_VER);
+				FormAccess(USBClass.USBGetSuccess);
+			}
+		}
+
+		private void DevSelector_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			int i = DevSelector.SelectedIndex;
+
+			LabelUSBError.BackColor = SystemColors.Control;
+			LabelUSBError.Text = "";
+			// Application units come first in the list, then boot-loader units.
+			USBClass.USBDeviceMode = i > USBClass.USBDevicesAttached ? 0 : 1;
+			USBClass.SelectedUSBDevice = (uint)(i <= 0 ? 0 : i > USBClass.USBDevicesAttached ? i - USBClass.USBDevicesAttached : i);
+			USBClass.USBGetReport(USBClass.SelectedUSBDevice, FIRMWARE_VER);
+			if (USBClass.USBGetSuccess && USBClass.USBDeviceMode == 1)
+				USBClass.USBReadEDID(USBClass.SelectedUSBDevice);
+			DeviceName.Visible = DeviceName.Enabled = USBClass.USBGetSuccess && USBClass.USBDeviceMode == 1;
+			SerialNumber.Visible = SerialNumber.Enabled = DeviceName.Enabled && SerialNumberEnable;
+			FormAccess(USBClass.USBGetSuccess);
+		}
+
+		// Shows input report 1: [2] HDMI input HDCP, [3] sink connected, [4] HDMI output HDCP,
+		// [5] HDCP output mode, [7] video EDID emulate, [8] mute, [9] digital input, [10] embed
+		// source, [11] audio EDID. Exactly the LED of the reported value is lit.
+		internal void ShowReport(byte[] report)
+		{
+			RadioButton[][] leds = {
+				new RadioButton[] { NoVideoLED, HDCPVideoLED, NOHDCPVideoLED },
+				new RadioButton[] { rbOutHDCPOff, rbOutHDCP14, rbOutHDCP22 },
+				new RadioButton[] { rbHDCP_PASS, rbHDCP_22, rbHDCP_NONE },
+				new RadioButton[] { rbEmbedSource_LR, rbEmbedSource_SPDIF, rbEmbedSource_PASS },
+				new RadioButton[] { rbAudioEDID_LR, rbAudioEDID_SPDIF, rbAudioEDID_PASS } };
+			int[] at = { 2, 4, 5, 10, 11 };
+
+			for (int k = 0; k < leds.Length; k++)
+				for (int j = 0; j < 3; j++)
+					leds[k][j].ImageIndex = report[at[k]] == j ? 1 : 0;
+			foreach (RadioButton rb in groupBoxMute.Controls)
+				rb.ImageIndex = Convert.ToByte(rb.Tag) == report[8] ? 1 : 0;
+			foreach (RadioButton rb in groupBoxDigitalInput.Controls)
+				rb.ImageIndex = Convert.ToByte(rb.Tag) == report[9] ? 1 : 0;
+			SinkHPDLED.ImageIndex = report[3] == 1 ? 1 : 0;
+			LabelSinkHPD.Text = report[3] == 1 ? "Connected" : "Disconnected";
+			learnEDIDToolStripMenuItem.Enabled = report[3] == 1;
+			rbEMUL.ImageIndex = report[7] == 1 ? 1 : 0;
+			rbEMUL.Text = rbEMUL.ImageIndex == 0 ? "VIDEO EDID PASS-THRU" : "VIDEO EDID EMULATE";
+			if (!DeviceName.Focused)
+				DeviceName.Text = Encoding.ASCII.GetString(report, 13, MAXDEVNAMELENGTH).Trim();
+			if (!SerialNumber.Focused)
+				SerialNumber.Text = Encoding.ASCII.GetString(report, 23, MAXSERIALNUMBERLENGTH).Trim();
+		}
+
+		// The three EDID grids: an address column and 16 hex columns, 16 rows.
+		internal void InitializeTable()
+		{
+			foreach (DataGridView grid in new DataGridView[] { BinInfo20, BinInfo51, BinInfoPass })
+			{
+				grid.Rows.Clear();
+				grid.Columns.Clear();
+				grid.Columns.Add("Address", "");
+				for (int i = 0; i < 16; i++)
+					grid.Columns.Add("Byte" + i, i.ToString("X"));
+				foreach (DataGridViewColumn column in grid.Columns)
+					column.Width = 27;
+				grid.Rows.Add(16);
+				for (int r = 0; r < 16; r++)
+					grid.Rows[r].Cells[0].Value = (r * 16).ToString("X2");
+			}
+		}
+
+		internal void ShowEDIDRow(int edid, int row, byte[] data, int offset)
+		{
+			DataGridView grid = new DataGridView[] { BinInfo20, BinInfo51, BinInfoPass }[edid];
+			for (int i = 0; i < 16; i++)
+				grid.Rows[row].Cells[i + 1].Value = data[offset + i].ToString("X2");
+		}
+
+		// Decodes the L/R EDID (BinInfo20) as an EDID 1.x base block on the EDID #1 tab.
+		internal void ShowEDID()
+		{
+			byte[] edid = new byte[128];
+			int sum = 0;
+
+			for (int i = 0; i < 128; i++)
+			{
+				if (BinInfo20.Rows[i / 16].Cells[i % 16 + 1].Value == null)
+					return;
+				edid[i] = byte.Parse(BinInfo20.Rows[i / 16].Cells[i % 16 + 1].Value.ToString(), NumberStyles.HexNumber);
+				sum += edid[i];
+			}
+			bool digital = (edid[20] & 0x80) != 0;
+			int depth = (edid[20] >> 4) & 0x07;
+			int name = edid[8] << 8 | edid[9];
+
+			HeaderPF.Text = edid[0] == 0 && edid[7] == 0 && Array.TrueForAll(new[] { 1, 2, 3, 4, 5, 6 }, i => edid[i] == 0xFF) ? "PASS" : "FAIL";
+			MFGName.Text = "" + (char)('@' + (name >> 10 & 0x1F)) + (char)('@' + (name >> 5 & 0x1F)) + (char)('@' + (name & 0x1F));
+			Model.Text = (edid[10] | edid[11] << 8).ToString("X4");
+			SN.Text = BitConverter.ToUInt32(edid, 12).ToString();
+			MFGWeek.Text = edid[16].ToString();
+			MFGYear.Text = (1990 + edid[17]).ToString();
+			EDIDVersion.Text = edid[18] + "." + edid[19];
+			Interface.Text = digital ? "Digital" : "Analog";
+			ColorDepth.Text = digital && depth > 0 && depth < 7 ? (4 + 2 * depth) + " bits" : "-";
+			for (int i = 0; i < 5; i++)
+				AnalogList.SetItemChecked(i, !digital && (edid[20] & (0x10 >> i)) != 0);
+			ImageSize.Text = edid[21] + " x " + edid[22] + " cm";
+			Gamma.Text = edid[23] == 0xFF ? "-" : ((edid[23] + 100) / 100.0).ToString("0.00");
+			for (int i = 0; i < 3; i++)
+				DPMSList.SetItemChecked(i, (edid[24] & (0x80 >> i)) != 0);
+			ColorType.Text = digital ? "-" : new[] { "Monochrome", "RGB Color", "Non-RGB Color", "Undefined" }[(edid[24] >> 3) & 0x03];
+			ColorEncoding.SetItemChecked(0, digital);
+			ColorEncoding.SetItemChecked(1, digital && (edid[24] & 0x08) != 0);
+			ColorEncoding.SetItemChecked(2, digital && (edid[24] & 0x10) != 0);
+			for (int i = 0; i < EstTimingList.Items.Count; i++)
+				EstTimingList.SetItemChecked(i, (edid[35 + i / 8] & (0x80 >> (i % 8))) != 0);
+			Checksum.Text = edid[127].ToString("X2") + (sum % 256 == 0 ? " Valid" : " Invalid");
+		}
+
+		private void OutputEnabled_Click(object sender, EventArgs e)
+		{
+			if (OutputEnabled.Checked)
+				ShowSystemLog();
+			else
+				HideSystemLog();
+		}
+
+		private void TimerInterval_ValueChanged(object sender, EventArgs e)
+		{
+			timer1.Interval = (int)TimerInterval.Value;
+		}
+
+		// The form's running time, in the status bar.
+		private void timerElapsed_Tick(object sender, EventArgs e)
+		{
+			toolStripStatusLabel1.Text = TElapsedStopWatch.Elapsed.ToString(@"hh\:mm\:ss");
+		}
+
+		private void ControlGroupKickToolTip(object sender, EventArgs e)
+		{
+			ControlGroupToolTip.Show("Settings of the selected unit", ControlGroup, 3000);
+		}
+
+		private void StatusGroupKickToolTip(object sender, EventArgs e)
+		{
+			StatusGroupToolTip.Show("HDMI input and output status of the selected unit", StatusBoxGroup, 3000);
 		}
 
 		public void CheckInstance()
