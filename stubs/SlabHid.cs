@@ -72,7 +72,7 @@ namespace SLAB_HID_DEVICE
 				r[OUTPUT_HDCP] = (byte)Math.Min(Hid.SourceHdcp, 1);
 			if (BootLoader)
 			{
-				r[6] = 0x12;
+				r[6] = r[1];    // the version as two hex digits: 18 = 0x12 is V1.2
 				BitConverter.GetBytes(Image.Count).CopyTo(r, 7);
 			}
 			return r;
