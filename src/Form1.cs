@@ -995,6 +995,10 @@ namespace GUI
 					grid.Columns.Add("Byte" + i, i.ToString("X"));
 				foreach (DataGridViewColumn column in grid.Columns)
 					column.Width = 27;
+				// 16 rows fill the grid, in a font they can hold: under Mono's fonts the designer's
+				// 11-pixel rows show no hex text.
+				grid.RowTemplate.Height = (grid.Height - grid.ColumnHeadersHeight) / 16;
+				grid.DefaultCellStyle.Font = new Font(grid.DefaultCellStyle.Font.FontFamily, 7F);
 				grid.Rows.Add(16);
 				for (int r = 0; r < 16; r++)
 					grid.Rows[r].Cells[0].Value = (r * 16).ToString("X2");
