@@ -1072,14 +1072,15 @@ namespace GUI
 			toolStripStatusLabel1.Text = TElapsedStopWatch.Elapsed.ToString(@"hh\:mm\:ss");
 		}
 
+		// The tooltips show below the cursor: one under it closes at once.
 		private void ControlGroupKickToolTip(object sender, EventArgs e)
 		{
-			ControlGroupToolTip.Show("Settings of the selected unit", ControlGroup, 3000);
+			ControlGroupToolTip.Show("Settings of the selected unit", ControlGroup, ControlGroup.PointToClient(Cursor.Position) + new Size(0, 24), 3000);
 		}
 
 		private void StatusGroupKickToolTip(object sender, EventArgs e)
 		{
-			StatusGroupToolTip.Show("HDMI input and output status of the selected unit", StatusBoxGroup, 3000);
+			StatusGroupToolTip.Show("HDMI input and output status of the selected unit", StatusBoxGroup, StatusBoxGroup.PointToClient(Cursor.Position) + new Size(0, 24), 3000);
 		}
 
 		public void CheckInstance()
