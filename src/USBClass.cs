@@ -1,8 +1,6 @@
 namespace GUI
 {
-	using System;
 	using System.Drawing;
-	using System.Text;
 	using System.Threading;
 	using SLAB_HID_DEVICE;
 
@@ -26,7 +24,12 @@ namespace GUI
 
 		public static ushort PID
 		{
-			get { return (ushort)(USBDeviceMode == 1 ? 0x8595 : 0x83DB); }
+			get { return PIDOf(USBDeviceMode); }
+		}
+
+		public static ushort PIDOf(int mode)
+		{
+			return (ushort)(mode == 1 ? 0x8595 : 0x83DB);
 		}
 
 		public static SI_Status USBStatusCheck(SI_Status status)
@@ -41,7 +44,7 @@ namespace GUI
 
 		public static uint USBCountDevices(int mode)
 		{
-			return SLABHIDDevice_DLL.HidDevice_GetNumHidDevices(VID, (ushort)(mode == 1 ? 0x8595 : 0x83DB));
+			return SLABHIDDevice_DLL.HidDevice_GetNumHidDevices(VID, PIDOf(mode));
 		}
 
 		public static void USBSendReport(uint device)
