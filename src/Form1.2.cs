@@ -567,6 +567,7 @@ namespace GUI
 			this.GroupBoxControl.Size = new System.Drawing.Size(559, 298);
 			this.GroupBoxControl.TabIndex = 84;
 			this.GroupBoxControl.TabStop = false;
+			this.GroupBoxControl.MouseHover += new System.EventHandler(this.ControlGroupKickToolTip);
 			// 
 			// groupBoxDigitalInput
 			// 

@@ -37,7 +37,6 @@ namespace GUI
 		public bool SerialNumberEnable;
 		public bool HDCPEncryptionEnable;
 
-		private System.Windows.Forms.ToolTip GroupBoxControlToolTip;
 		private System.Windows.Forms.ToolTip ControlGroupToolTip;
 		private System.Windows.Forms.ToolTip StatusGroupToolTip;
 		public Stopwatch TElapsedStopWatch;
@@ -882,10 +881,8 @@ namespace GUI
 		{
 			USBClass.MainForm = this;
 			LabelSWVERSION.Text = "SW " + SOFTWARE_VERSION;
-			GroupBoxControlToolTip = new ToolTip(components);
 			ControlGroupToolTip = new ToolTip(components);
 			StatusGroupToolTip = new ToolTip(components);
-			GroupBoxControlToolTip.SetToolTip(GroupBoxControl, "Click a setting to send it to the unit");
 			InitializeTable();
 			FormAccess(false);
 			timer1.Interval = (int)TimerInterval.Value;
