@@ -94,7 +94,7 @@ namespace SLAB_HID_DEVICE
 			string source = Environment.GetEnvironmentVariable("SLABHID_SOURCE_HDCP");
 			Units = new List<Unit>();
 			for (int i = 0; i < (string.IsNullOrEmpty(units) ? 1 : int.Parse(units)); i++)
-				Units.Add(new Unit("HDAUDIO" + (i + 1)));
+				Units.Add(new Unit("UNIT" + (i + 1)));
 			if (!string.IsNullOrEmpty(sink))
 				SinkEdid = File.ReadAllBytes(sink);
 			SourceHdcp = source == "2.2" ? 2 : source == "1.4" ? 1 : 0;

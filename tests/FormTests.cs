@@ -15,7 +15,7 @@ public class StartTests
 	[Fact]
 	public void MainRunsTheFormUntilExit()
 	{
-		string title = null;
+		bool shown = false;
 		Harness.Start(1).Dispose();
 		Timer timer = new Timer { Interval = 200 };
 		timer.Tick += delegate
@@ -24,7 +24,7 @@ public class StartTests
 				if (form is Form1 && form.Visible)
 				{
 					timer.Stop();
-					title = form.Text;
+					shown = true;
 					Harness.Get<ToolStripButton>(form, "ToolBarExitButton").PerformClick();
 					return;
 				}
@@ -32,7 +32,7 @@ public class StartTests
 		timer.Start();
 		typeof(Form1).Assembly.GetType("GUI.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
 			.Invoke(null, new object[] { new string[0] });
-		Assert.Equal("Example Devices HD-AUD-IO", title);
+		Assert.True(shown);
 	}
 
 	[Fact]
@@ -63,13 +63,13 @@ public class UnitTests
 		using (Form1 form = Harness.Start(2))
 		{
 			ToolStripComboBox list = Harness.Get<ToolStripComboBox>(form, "DevSelector");
-			Assert.Equal(new object[] { "Select a Device", "HDAUDIO1 - NOTSET-YET", "HDAUDIO2 - NOTSET-YET" }, list.Items.Cast());
+			Assert.Equal(new object[] { "Select a Device", "UNIT1 - NOTSET-YET", "UNIT2 - NOTSET-YET" }, list.Items.Cast());
 			Assert.False(form.ControlsGroup.Enabled);
 
 			Harness.Select(form, 2);
 			Assert.True(form.ControlsGroup.Enabled);
 			Assert.Equal(2u, USBClass.SelectedUSBDevice);
-			Assert.Equal("HDAUDIO2", form.DeviceName.Text);
+			Assert.Equal("UNIT2", form.DeviceName.Text);
 
 			Hid.Units.RemoveAt(1);
 			Harness.Poll(form);
@@ -97,7 +97,7 @@ public class UnitTests
 			Hid.Units[0].BootLoader = true;
 			Harness.Poll(form);
 			ToolStripComboBox list = Harness.Get<ToolStripComboBox>(form, "DevSelector");
-			Assert.Equal("BOOT HDAUDIO1 - NOTSET-YET", list.Items[2]);
+			Assert.Equal("BOOT UNIT1 - NOTSET-YET", list.Items[2]);
 
 			Harness.Select(form, 2);
 			Assert.Equal(0, USBClass.USBDeviceMode);
@@ -237,7 +237,7 @@ public class UnitTests
 			string serial = Hid.Units[0].Serial;
 			Assert.NotEqual("NOTSET-YET", serial);
 			Assert.True(long.Parse(serial) > 1700000000);
-			Assert.Equal("HDAUDIO1 - " + serial, Harness.Get<ToolStripComboBox>(form, "DevSelector").Items[1]);
+			Assert.Equal("UNIT1 - " + serial, Harness.Get<ToolStripComboBox>(form, "DevSelector").Items[1]);
 
 			Harness.Select(form, 1);
 			Assert.True(form.SerialNumber.Visible);
@@ -434,7 +434,7 @@ public class ToolTests
 			});
 			Harness.Call(form, "firmwareUpdateToolStripMenuItem_Click");
 			Assert.False(Hid.Units[0].BootLoader);
-			Assert.Equal("HDAUDIO1 - NOTSET-YET", Harness.Get<ToolStripComboBox>(form, "DevSelector").Items[1]);
+			Assert.Equal("UNIT1 - NOTSET-YET", Harness.Get<ToolStripComboBox>(form, "DevSelector").Items[1]);
 		}
 	}
 

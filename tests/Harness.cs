@@ -14,7 +14,7 @@ static class Harness
 	{
 		Hid.Units = new List<Unit>();
 		for (int i = 0; i < units; i++)
-			Hid.Units.Add(new Unit("HDAUDIO" + (i + 1)));
+			Hid.Units.Add(new Unit("UNIT" + (i + 1)));
 		Hid.SinkEdid = null;
 		Hid.SourceHdcp = 0;
 		USBClass.LastUSBDevicesFound = USBClass.USBDevicesAttached = USBClass.SelectedUSBDevice = 0;
