@@ -668,7 +668,7 @@ namespace GUI
 					}
 
 					// Ensure File is Valid
-					if (ByteCnt < cfgData.Length - 1)
+					if (ByteCnt < CFGDATASIZE + 256)
 						throw new ArgumentOutOfRangeException("Insufficient Data");
 					
 					// Byte 1 of input report 1 is turned into two hex digits and read back as hex,

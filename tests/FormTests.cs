@@ -229,6 +229,28 @@ public class UnitTests
 	}
 
 	[Fact]
+	public void ASavedConfigurationIsRestoredToTheUnit()
+	{
+		using (Form1 form = Harness.Start(1))
+		{
+			Harness.Select(form, 1);
+			string cfg = Harness.TempFile(".cfg");
+			Harness.Answer("Save", cfg);
+			Harness.Call(form, "ToolBarSaveButton_Click");
+			Assert.Equal(2 + 59 + 256, File.ReadAllLines(cfg).Length);
+
+			Hid.Units[0].Report[Unit.MUTE] = 1;
+			Hid.Units[0].Edid[0][8] = 0;
+			Timer refusal = null;
+			Harness.OnDialog(dialog => { Harness.Click(dialog, "Open", cfg); refusal = Harness.OnDialog(box => Harness.Click(box, "OK")); });
+			Harness.Call(form, "ToolBarOpenButton_Click");
+			refusal.Stop();
+			Assert.Equal(0, Hid.Units[0].Report[Unit.MUTE]);
+			Assert.Equal(0xFF, Hid.Units[0].Edid[0][8]);
+		}
+	}
+
+	[Fact]
 	public void StartedWithProAnUnsetSerialNumberIsReplacedOnTheUnit()
 	{
 		Harness.Answer("OK");

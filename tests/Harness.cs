@@ -51,7 +51,7 @@ static class Harness
 	static HashSet<Form> answered = new HashSet<Form>();
 
 	// Runs act on the next dialog that opens over the running form.
-	public static void OnDialog(Action<Form> act)
+	public static Timer OnDialog(Action<Form> act)
 	{
 		Timer timer = new Timer { Interval = 100 };
 		timer.Tick += delegate
@@ -65,6 +65,7 @@ static class Harness
 				}
 		};
 		timer.Start();
+		return timer;
 	}
 
 	// Answers the next dialog with its button; a file dialog gets the file name first.
