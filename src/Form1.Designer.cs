@@ -240,36 +240,38 @@ public partial class Form1 : Form
         {
             try
             {
-                if (openFileDialog1.FileName.EndsWith("xml"))
+                if (openFileDialog1.FileName.EndsWith("xml", StringComparison.OrdinalIgnoreCase))
                 {
-                    var fsXMLFile = new System.Xml.XmlTextReader(openFileDialog1.FileName);
-                    fsXMLFile.XmlResolver = null;
-                    int i = 0;
-                    while (fsXMLFile.Read())
+                    using (var fsXMLFile = new System.Xml.XmlTextReader(openFileDialog1.FileName))
                     {
-                        System.Xml.XmlNodeType nType = fsXMLFile.NodeType;
-
-                        // Obtain the value of the HTML tag type
-                        // by using the XmlTextReader.NodeType property.
-                        switch (nType)
+                        fsXMLFile.XmlResolver = null;
+                        int i = 0;
+                        while (fsXMLFile.Read())
                         {
-                            case  System.Xml.XmlNodeType.Text:
-                                if (fsXMLFile.Value.Length != 256)
-                                    throw new ArgumentOutOfRangeException("Insufficient BlockSize");
-                                for (var j = 0; j < fsXMLFile.Value.Length / 2; j++)
-                                {
-                                    FileContents[j + i] = Convert.ToByte(fsXMLFile.Value.Substring(j * 2, 2), 16);
-                                }
-                                i = 128;
-                                break;
+                            System.Xml.XmlNodeType nType = fsXMLFile.NodeType;
 
-                                // Element is an element.
-                            case  System.Xml.XmlNodeType.Element:
-                                break;
+                            // Obtain the value of the HTML tag type
+                            // by using the XmlTextReader.NodeType property.
+                            switch (nType)
+                            {
+                                case  System.Xml.XmlNodeType.Text:
+                                    if (fsXMLFile.Value.Length != 256)
+                                        throw new ArgumentOutOfRangeException("Insufficient BlockSize");
+                                    for (var j = 0; j < fsXMLFile.Value.Length / 2; j++)
+                                    {
+                                        FileContents[j + i] = Convert.ToByte(fsXMLFile.Value.Substring(j * 2, 2), 16);
+                                    }
+                                    i = 128;
+                                    break;
 
-                                // Element is an end tag.
-                            case  System.Xml.XmlNodeType.EndElement:
-                                break;
+                                    // Element is an element.
+                                case  System.Xml.XmlNodeType.Element:
+                                    break;
+
+                                    // Element is an end tag.
+                                case  System.Xml.XmlNodeType.EndElement:
+                                    break;
+                            }
                         }
                     }
                 }
