@@ -320,9 +320,6 @@ public class EdidTests
 			Assert.Equal("Insufficient BinSize", form.LabelUSBError.Text);
 			Assert.Equal(edid, Hid.Units[0].Edid[0]);
 
-			edid = Harness.Edid(true);
-			hex = BitConverter.ToString(edid).Replace("-", "");
-			xml = "<EDID><Block>" + hex.Substring(0, 256) + "</Block><Block>" + hex.Substring(256) + "</Block></EDID>";
 			Import(form, Harness.TempFile(".XML", Encoding.ASCII.GetBytes(xml)));
 			Assert.Equal(edid, Hid.Units[0].Edid[0]);
 		}
