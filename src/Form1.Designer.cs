@@ -522,7 +522,7 @@ namespace GUI
 			this.SystemTabs.Controls.Add(this.DebugTab);
 			this.SystemTabs.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.SystemTabs.HotTrack = true;
-			this.SystemTabs.ItemSize = new System.Drawing.Size(111, FIRMWARE_VER);
+			this.SystemTabs.ItemSize = new System.Drawing.Size(111, 18);
 			this.SystemTabs.Location = new System.Drawing.Point(4, 14);
 			this.SystemTabs.Margin = new System.Windows.Forms.Padding(2);
 			this.SystemTabs.Name = "SystemTabs";
@@ -606,7 +606,7 @@ namespace GUI
 			this.rbDITXMute.Margin = new System.Windows.Forms.Padding(2);
 			this.rbDITXMute.Name = "rbDITXMute";
 			this.rbDITXMute.Size = new System.Drawing.Size(50, 56);
-			this.rbDITXMute.TabIndex = CFGDATASIZE;
+			this.rbDITXMute.TabIndex = 59;
 			this.rbDITXMute.TabStop = true;
 			this.rbDITXMute.Tag = "7";
 			this.rbDITXMute.Text = "TX Mute";
@@ -722,7 +722,7 @@ namespace GUI
 			this.rbDIAUDIO.Margin = new System.Windows.Forms.Padding(2);
 			this.rbDIAUDIO.Name = "rbDIAUDIO";
 			this.rbDIAUDIO.Size = new System.Drawing.Size(55, 68);
-			this.rbDIAUDIO.TabIndex = MAXSERIALNUMBERLENGTH;
+			this.rbDIAUDIO.TabIndex = 10;
 			this.rbDIAUDIO.TabStop = true;
 			this.rbDIAUDIO.Tag = "3";
 			this.rbDIAUDIO.Text = "Audio Out";
@@ -831,7 +831,7 @@ namespace GUI
 			this.groupBox1.Controls.Add(this.rbEMUL);
 			this.groupBox1.Location = new System.Drawing.Point(6, 9);
 			this.groupBox1.Name = "groupBox1";
-			this.groupBox1.Size = new System.Drawing.Size(543, BUTTONSIZE);
+			this.groupBox1.Size = new System.Drawing.Size(543, 90);
 			this.groupBox1.TabIndex = 58;
 			this.groupBox1.TabStop = false;
 			this.groupBox1.Text = "CONTROLS";
@@ -1057,7 +1057,7 @@ namespace GUI
 			this.rbHDCP_22.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.rbHDCP_22.ImageIndex = 0;
 			this.rbHDCP_22.ImageList = this.LEDImageList;
-			this.rbHDCP_22.Location = new System.Drawing.Point(29, FIRMWARE_VER);
+			this.rbHDCP_22.Location = new System.Drawing.Point(29, 18);
 			this.rbHDCP_22.Margin = new System.Windows.Forms.Padding(2);
 			this.rbHDCP_22.Name = "rbHDCP_22";
 			this.rbHDCP_22.Size = new System.Drawing.Size(74, 25);
@@ -1214,7 +1214,7 @@ namespace GUI
 			this.rbMuteExtBOTH.Margin = new System.Windows.Forms.Padding(2);
 			this.rbMuteExtBOTH.Name = "rbMuteExtBOTH";
 			this.rbMuteExtBOTH.Size = new System.Drawing.Size(48, 56);
-			this.rbMuteExtBOTH.TabIndex = FIRMWARE_VER;
+			this.rbMuteExtBOTH.TabIndex = 18;
 			this.rbMuteExtBOTH.TabStop = true;
 			this.rbMuteExtBOTH.Tag = "4";
 			this.rbMuteExtBOTH.Text = "Both Ext";
@@ -1374,7 +1374,7 @@ namespace GUI
 			this.VCLineOUT.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.VCLineOUT.Location = new System.Drawing.Point(7, 246);
 			this.VCLineOUT.Name = "VCLineOUT";
-			this.VCLineOUT.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.VCLineOUT.Size = new System.Drawing.Size(10, 15);
 			this.VCLineOUT.TabIndex = 73;
 			this.VCLineOUT.Text = ".";
 			this.VCLineOUT.Visible = false;
@@ -1401,7 +1401,7 @@ namespace GUI
 			this.labelEDIDReadProgress.Location = new System.Drawing.Point(509, 281);
 			this.labelEDIDReadProgress.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.labelEDIDReadProgress.Name = "labelEDIDReadProgress";
-			this.labelEDIDReadProgress.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.labelEDIDReadProgress.Size = new System.Drawing.Size(10, 15);
 			this.labelEDIDReadProgress.TabIndex = 53;
 			this.labelEDIDReadProgress.Text = ".";
 			this.labelEDIDReadProgress.TextAlign = System.Drawing.ContentAlignment.BottomRight;
@@ -1654,7 +1654,7 @@ namespace GUI
 			// labelColorEncodingFormat
 			// 
 			this.labelColorEncodingFormat.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.labelColorEncodingFormat.Location = new System.Drawing.Point(MAXCONFIGSTRINGSIZE, 110);
+			this.labelColorEncodingFormat.Location = new System.Drawing.Point(31, 110);
 			this.labelColorEncodingFormat.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.labelColorEncodingFormat.Name = "labelColorEncodingFormat";
 			this.labelColorEncodingFormat.Size = new System.Drawing.Size(64, 45);
@@ -1665,7 +1665,7 @@ namespace GUI
 			// labelDisplayPowerManagement
 			// 
 			this.labelDisplayPowerManagement.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.labelDisplayPowerManagement.Location = new System.Drawing.Point(MAXCONFIGSTRINGSIZE, 22);
+			this.labelDisplayPowerManagement.Location = new System.Drawing.Point(31, 22);
 			this.labelDisplayPowerManagement.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.labelDisplayPowerManagement.Name = "labelDisplayPowerManagement";
 			this.labelDisplayPowerManagement.Size = new System.Drawing.Size(64, 45);
@@ -1682,7 +1682,7 @@ namespace GUI
             "Standby",
             "Suspend",
             "Active Off/VLP"});
-			this.DPMSList.Location = new System.Drawing.Point(102, FIRMWARE_VER);
+			this.DPMSList.Location = new System.Drawing.Point(102, 18);
 			this.DPMSList.Margin = new System.Windows.Forms.Padding(2);
 			this.DPMSList.Name = "DPMSList";
 			this.DPMSList.Size = new System.Drawing.Size(86, 49);
@@ -1705,7 +1705,7 @@ namespace GUI
 			this.ColorType.Location = new System.Drawing.Point(104, 79);
 			this.ColorType.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.ColorType.Name = "ColorType";
-			this.ColorType.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.ColorType.Size = new System.Drawing.Size(10, 15);
 			this.ColorType.TabIndex = 86;
 			this.ColorType.Text = ".";
 			// 
@@ -1730,7 +1730,7 @@ namespace GUI
 			this.ImageSize.Location = new System.Drawing.Point(174, 88);
 			this.ImageSize.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.ImageSize.Name = "ImageSize";
-			this.ImageSize.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.ImageSize.Size = new System.Drawing.Size(10, 15);
 			this.ImageSize.TabIndex = 72;
 			this.ImageSize.Text = ".";
 			// 
@@ -1741,7 +1741,7 @@ namespace GUI
 			this.LabelSize.Location = new System.Drawing.Point(122, 88);
 			this.LabelSize.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.LabelSize.Name = "LabelSize";
-			this.LabelSize.Size = new System.Drawing.Size(MAXCONFIGSTRINGSIZE, 13);
+			this.LabelSize.Size = new System.Drawing.Size(31, 13);
 			this.LabelSize.TabIndex = 73;
 			this.LabelSize.Text = "Size";
 			// 
@@ -1749,7 +1749,7 @@ namespace GUI
 			// 
 			this.LabelHeader.AutoSize = true;
 			this.LabelHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.LabelHeader.Location = new System.Drawing.Point(6, MAXSERIALNUMBERLENGTH);
+			this.LabelHeader.Location = new System.Drawing.Point(6, 10);
 			this.LabelHeader.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.LabelHeader.Name = "LabelHeader";
 			this.LabelHeader.Size = new System.Drawing.Size(48, 13);
@@ -1773,7 +1773,7 @@ namespace GUI
 			this.Gamma.Location = new System.Drawing.Point(76, 105);
 			this.Gamma.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.Gamma.Name = "Gamma";
-			this.Gamma.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.Gamma.Size = new System.Drawing.Size(10, 15);
 			this.Gamma.TabIndex = 84;
 			this.Gamma.Text = ".";
 			// 
@@ -1783,7 +1783,7 @@ namespace GUI
 			this.MFGWeek.Location = new System.Drawing.Point(76, 48);
 			this.MFGWeek.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.MFGWeek.Name = "MFGWeek";
-			this.MFGWeek.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.MFGWeek.Size = new System.Drawing.Size(10, 15);
 			this.MFGWeek.TabIndex = 57;
 			this.MFGWeek.Text = ".";
 			// 
@@ -1793,7 +1793,7 @@ namespace GUI
 			this.Interface.Location = new System.Drawing.Point(76, 86);
 			this.Interface.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.Interface.Name = "Interface";
-			this.Interface.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.Interface.Size = new System.Drawing.Size(10, 15);
 			this.Interface.TabIndex = 70;
 			this.Interface.Text = ".";
 			// 
@@ -1847,7 +1847,7 @@ namespace GUI
 			this.SN.Location = new System.Drawing.Point(174, 50);
 			this.SN.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.SN.Name = "SN";
-			this.SN.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.SN.Size = new System.Drawing.Size(10, 15);
 			this.SN.TabIndex = 55;
 			this.SN.Text = ".";
 			// 
@@ -1874,7 +1874,7 @@ namespace GUI
 			this.ColorDepth.Location = new System.Drawing.Point(76, 124);
 			this.ColorDepth.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.ColorDepth.Name = "ColorDepth";
-			this.ColorDepth.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.ColorDepth.Size = new System.Drawing.Size(10, 15);
 			this.ColorDepth.TabIndex = 82;
 			this.ColorDepth.Text = ".";
 			// 
@@ -1884,8 +1884,8 @@ namespace GUI
 			this.MFGYear.Location = new System.Drawing.Point(76, 67);
 			this.MFGYear.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.MFGYear.Name = "MFGYear";
-			this.MFGYear.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
-			this.MFGYear.TabIndex = CFGDATASIZE;
+			this.MFGYear.Size = new System.Drawing.Size(10, 15);
+			this.MFGYear.TabIndex = 59;
 			this.MFGYear.Text = ".";
 			// 
 			// EstTimingList
@@ -1958,7 +1958,7 @@ namespace GUI
 			// 
 			this.LabelChecksum.AutoSize = true;
 			this.LabelChecksum.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.LabelChecksum.Location = new System.Drawing.Point(122, MAXSERIALNUMBERLENGTH);
+			this.LabelChecksum.Location = new System.Drawing.Point(122, 10);
 			this.LabelChecksum.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.LabelChecksum.Name = "LabelChecksum";
 			this.LabelChecksum.Size = new System.Drawing.Size(51, 13);
@@ -1971,7 +1971,7 @@ namespace GUI
 			this.Model.Location = new System.Drawing.Point(174, 30);
 			this.Model.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.Model.Name = "Model";
-			this.Model.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.Model.Size = new System.Drawing.Size(10, 15);
 			this.Model.TabIndex = 53;
 			this.Model.Text = ".";
 			// 
@@ -1981,7 +1981,7 @@ namespace GUI
 			this.MFGName.Location = new System.Drawing.Point(76, 29);
 			this.MFGName.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.MFGName.Name = "MFGName";
-			this.MFGName.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.MFGName.Size = new System.Drawing.Size(10, 15);
 			this.MFGName.TabIndex = 49;
 			this.MFGName.Text = ".";
 			// 
@@ -1991,17 +1991,17 @@ namespace GUI
 			this.EDIDVersion.Location = new System.Drawing.Point(174, 70);
 			this.EDIDVersion.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.EDIDVersion.Name = "EDIDVersion";
-			this.EDIDVersion.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.EDIDVersion.Size = new System.Drawing.Size(10, 15);
 			this.EDIDVersion.TabIndex = 61;
 			this.EDIDVersion.Text = ".";
 			// 
 			// Checksum
 			// 
 			this.Checksum.AutoSize = true;
-			this.Checksum.Location = new System.Drawing.Point(174, MAXSERIALNUMBERLENGTH);
+			this.Checksum.Location = new System.Drawing.Point(174, 10);
 			this.Checksum.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.Checksum.Name = "Checksum";
-			this.Checksum.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.Checksum.Size = new System.Drawing.Size(10, 15);
 			this.Checksum.TabIndex = 63;
 			this.Checksum.Text = ".";
 			// 
@@ -2019,10 +2019,10 @@ namespace GUI
 			// HeaderPF
 			// 
 			this.HeaderPF.AutoSize = true;
-			this.HeaderPF.Location = new System.Drawing.Point(76, MAXSERIALNUMBERLENGTH);
+			this.HeaderPF.Location = new System.Drawing.Point(76, 10);
 			this.HeaderPF.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.HeaderPF.Name = "HeaderPF";
-			this.HeaderPF.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+			this.HeaderPF.Size = new System.Drawing.Size(10, 15);
 			this.HeaderPF.TabIndex = 50;
 			this.HeaderPF.Text = ".";
 			// 
@@ -2076,7 +2076,7 @@ namespace GUI
 			this.GetInputReportButton.Location = new System.Drawing.Point(222, 52);
 			this.GetInputReportButton.Margin = new System.Windows.Forms.Padding(2);
 			this.GetInputReportButton.Name = "GetInputReportButton";
-			this.GetInputReportButton.Size = new System.Drawing.Size(108, MAXCONFIGSTRINGSIZE);
+			this.GetInputReportButton.Size = new System.Drawing.Size(108, 31);
 			this.GetInputReportButton.TabIndex = 4;
 			this.GetInputReportButton.TabStop = false;
 			this.GetInputReportButton.Text = "Get Report";
@@ -2090,7 +2090,7 @@ namespace GUI
 			this.SystemLogClearButton.Location = new System.Drawing.Point(359, 55);
 			this.SystemLogClearButton.Margin = new System.Windows.Forms.Padding(2);
 			this.SystemLogClearButton.Name = "SystemLogClearButton";
-			this.SystemLogClearButton.Size = new System.Drawing.Size(79, MAXCONFIGSTRINGSIZE);
+			this.SystemLogClearButton.Size = new System.Drawing.Size(79, 31);
 			this.SystemLogClearButton.TabIndex = 5;
 			this.SystemLogClearButton.TabStop = false;
 			this.SystemLogClearButton.Text = "CLEAR";
@@ -2112,10 +2112,10 @@ namespace GUI
 			// 
 			this.ResetSource.AutoSize = true;
 			this.ResetSource.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.ResetSource.Location = new System.Drawing.Point(MAXSERIALNUMBERLENGTH, 78);
+			this.ResetSource.Location = new System.Drawing.Point(10, 78);
 			this.ResetSource.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.ResetSource.Name = "ResetSource";
-			this.ResetSource.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 14);
+			this.ResetSource.Size = new System.Drawing.Size(10, 14);
 			this.ResetSource.TabIndex = 50;
 			this.ResetSource.Text = ".";
 			// 
@@ -2166,7 +2166,7 @@ namespace GUI
 			this.OutputEnabled.Location = new System.Drawing.Point(297, 30);
 			this.OutputEnabled.Margin = new System.Windows.Forms.Padding(2);
 			this.OutputEnabled.Name = "OutputEnabled";
-			this.OutputEnabled.Size = new System.Drawing.Size(64, FIRMWARE_VER);
+			this.OutputEnabled.Size = new System.Drawing.Size(64, 18);
 			this.OutputEnabled.TabIndex = 2;
 			this.OutputEnabled.TabStop = false;
 			this.OutputEnabled.Text = "Enabled";
@@ -2178,7 +2178,7 @@ namespace GUI
 			this.SystemLog.DetectUrls = false;
 			this.SystemLog.Font = new System.Drawing.Font("Courier New", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.SystemLog.Location = new System.Drawing.Point(2, 2);
-			this.SystemLog.Margin = new System.Windows.Forms.Padding(2, 2, MAXSERIALNUMBERLENGTH, 2);
+			this.SystemLog.Margin = new System.Windows.Forms.Padding(2, 2, 10, 2);
 			this.SystemLog.Name = "SystemLog";
 			this.SystemLog.ReadOnly = true;
 			this.SystemLog.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.Vertical;
@@ -2222,7 +2222,7 @@ namespace GUI
 			this.LabelFWVersion.Location = new System.Drawing.Point(8, 322);
 			this.LabelFWVersion.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.LabelFWVersion.Name = "LabelFWVersion";
-			this.LabelFWVersion.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 11);
+			this.LabelFWVersion.Size = new System.Drawing.Size(10, 11);
 			this.LabelFWVersion.TabIndex = 57;
 			this.LabelFWVersion.Text = ".";
 			// 
@@ -2311,7 +2311,7 @@ namespace GUI
 			this.LabelSWVERSION.Location = new System.Drawing.Point(8, 311);
 			this.LabelSWVERSION.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.LabelSWVERSION.Name = "LabelSWVERSION";
-			this.LabelSWVERSION.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 11);
+			this.LabelSWVERSION.Size = new System.Drawing.Size(10, 11);
 			this.LabelSWVERSION.TabIndex = 0;
 			this.LabelSWVERSION.Text = ".";
 			// 
@@ -2323,7 +2323,7 @@ namespace GUI
 			this.LabelTITLE.Location = new System.Drawing.Point(8, 293);
 			this.LabelTITLE.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.LabelTITLE.Name = "LabelTITLE";
-			this.LabelTITLE.Size = new System.Drawing.Size(95, FIRMWARE_VER);
+			this.LabelTITLE.Size = new System.Drawing.Size(95, 18);
 			this.LabelTITLE.TabIndex = 0;
 			this.LabelTITLE.Text = "HD-AUD-IO";
 			// 
@@ -2420,7 +2420,7 @@ namespace GUI
 			this.NoVideoLED.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.NoVideoLED.ImageIndex = 0;
 			this.NoVideoLED.ImageList = this.LEDImageList;
-			this.NoVideoLED.Location = new System.Drawing.Point(8, MAXCONFIGSTRINGSIZE);
+			this.NoVideoLED.Location = new System.Drawing.Point(8, 31);
 			this.NoVideoLED.Margin = new System.Windows.Forms.Padding(2);
 			this.NoVideoLED.Name = "NoVideoLED";
 			this.NoVideoLED.Size = new System.Drawing.Size(72, 25);
