@@ -25,10 +25,10 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
             USBClass.InputReport01[2] = 8;
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
@@ -42,10 +42,10 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
             USBClass.InputReport01[2] = 6;
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
@@ -59,10 +59,10 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
             USBClass.InputReport01[2] = 7;
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
@@ -76,11 +76,11 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
-            USBClass.InputReport01[2] = (byte)(rbEMUL.ImageIndex == 0 ? 9 : MAXSERIALNUMBERLENGTH);
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
+            USBClass.InputReport01[2] = (byte)(rbEMUL.ImageIndex == 0 ? 9 : 10);
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
             rbEMUL.ImageIndex = rbEMUL.ImageIndex == 0 ? 1 : 0;
@@ -92,11 +92,11 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
             var btn = sender as RadioButton;
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
             USBClass.InputReport01[2] = 11;
             if (Convert.ToByte(btn.Tag) == 0)
                 USBClass.InputReport01[3] = Convert.ToByte(btn.Tag);
@@ -111,11 +111,11 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
             var btn = sender as RadioButton;
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
             USBClass.InputReport01[2] = 12;
             if (Convert.ToByte(btn.Tag) == 0)
                 USBClass.InputReport01[3] = Convert.ToByte(btn.Tag);
@@ -130,9 +130,9 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
-            USBClass.InputReport01[0] = BUTTONSIZE;
+            USBClass.InputReport01[0] = 0x5A;
             USBClass.InputReport01[1] = 9;
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
@@ -143,10 +143,10 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
             USBClass.InputReport01[2] = 13;
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
@@ -157,10 +157,10 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
             USBClass.InputReport01[2] = 17;
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
@@ -172,10 +172,10 @@ public partial class Form1 : Form
     {
         if (USBClass.USBGetSuccess == false)
             return;
-        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+        if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
         {
-            USBClass.InputReport01[0] = BUTTONSIZE;
-            USBClass.InputReport01[1] = 11;
+            USBClass.InputReport01[0] = 0x5A;
+            USBClass.InputReport01[1] = 0x0B;
             USBClass.InputReport01[2] = 14;
             USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
             SLAB_HID_DEVICE.Hid.Close();
@@ -287,15 +287,15 @@ public partial class Form1 : Form
 
                 WaitMessage.Text = "Please wait... Importing EDID";
                 Application.DoEvents();
-                if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+                if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
                 {
                     int i = 0;
                     int j = 0;
 
                     for (i = 0; i < 256; i += 8)
                     {
-                        USBClass.InputReport01[0] = BUTTONSIZE;
-                        USBClass.InputReport01[1] = 11;
+                        USBClass.InputReport01[0] = 0x5A;
+                        USBClass.InputReport01[1] = 0x0B;
                         USBClass.InputReport01[2] = 16;
                         USBClass.InputReport01[3] = (byte)i;
 
@@ -307,8 +307,8 @@ public partial class Form1 : Form
                         USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
                         System.Threading.Thread.Sleep(100);
                     }
-                    USBClass.InputReport01[0] = BUTTONSIZE;
-                    USBClass.InputReport01[1] = 11;
+                    USBClass.InputReport01[0] = 0x5A;
+                    USBClass.InputReport01[1] = 0x0B;
                     USBClass.InputReport01[2] = 16;
                     USBClass.InputReport01[3] = 0xAA;
                     USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
@@ -349,10 +349,10 @@ public partial class Form1 : Form
             return;
         Debug("EDID Write Selected\n");
         if (MessageBox.Show("Overwrite EDID on device connected to the HDMI output?\n\nWarning: Brightline Devices is not responsible for\nany damage that may occur to the output device.\n\nAlways save the output device EDIDs before changing them.\n\nSome EDIDs are write protected and can not be changed.", "Write EDID?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
-            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open((uint)(USBClass.SelectedUSBDevice - 1), 1165U, 34197U, 512U)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
+            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1, USBClass.VID, 0x8595, 512)) == SLAB_HID_DEVICE.SI_Status.SI_SUCCESS)
             {
-                USBClass.InputReport01[0] = BUTTONSIZE;
-                USBClass.InputReport01[1] = 11;
+                USBClass.InputReport01[0] = 0x5A;
+                USBClass.InputReport01[1] = 0x0B;
                 USBClass.InputReport01[2] = 15;
                 USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.SetFeatureReport_Control(USBClass.InputReport01, 17));
                 SLAB_HID_DEVICE.Hid.Close();

@@ -311,8 +311,8 @@ namespace GUI
 			// The device index is 1-based here and 0-based in the HID library. The product ID
 			// depends on USBDeviceMode: 0x8595 in mode 1 and 0x83DB otherwise. A nonzero return
 			// means failure, and "Unknown" is then appended to the buffer.
-			if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, 0x048D,
-				(ushort)(USBClass.USBDeviceMode == 1 ? 0x8595 : 0x83DB),
+			if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, USBClass.VID,
+				USBClass.PID,
 				HID_SERIAL_STRING, SerialNumberStr, 260) != 0)
             {
 				SerialNumberStr.Append("Unknown");
@@ -355,7 +355,7 @@ namespace GUI
 
 			Debug("GetDeviceString - ");
 			if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx - 1,
-				0x048D, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8595 : 0x83DB), 512)) == 0)
+				USBClass.VID, USBClass.PID, 512)) == 0)
 			{
 				SLAB_HID_DEVICE.Hid.SetTimeouts(1000, 1000);			  		  
 				USBClass.InputReport01[0] = 0x01;
@@ -480,7 +480,7 @@ namespace GUI
 				// report 0x5A 0x0B 0x01 asks for factory defaults, and resetting the device count
 				// forces re-enumeration.
 				if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(USBClass.SelectedUSBDevice - 1,
-					0x048D, 0x8595, 512)) == 0)
+					USBClass.VID, 0x8595, 512)) == 0)
 				{
 					USBClass.InputReport01[0] = 0x5A;
 					USBClass.InputReport01[1] = 0x0B;
