@@ -236,7 +236,7 @@ public partial class Form1 : Form
         openFileDialog1.FilterIndex = 1;
         openFileDialog1.RestoreDirectory = false;
         // Call the ShowDialog method to show the dialog box.
-        if ((openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK))
+        if (openFileDialog1.ShowDialog() == DialogResult.OK)
         {
             try
             {
@@ -248,11 +248,9 @@ public partial class Form1 : Form
                         int i = 0;
                         while (fsXMLFile.Read())
                         {
-                            System.Xml.XmlNodeType nType = fsXMLFile.NodeType;
-
-                            // Obtain the value of the HTML tag type
+                            // Obtain the type of the XML node
                             // by using the XmlTextReader.NodeType property.
-                            switch (nType)
+                            switch (fsXMLFile.NodeType)
                             {
                                 case  System.Xml.XmlNodeType.Text:
                                     if (fsXMLFile.Value.Length != 256)
@@ -317,26 +315,26 @@ public partial class Form1 : Form
                 }
                 WaitMessage.Text = "";
             }
-            catch (DataException sample)
+            catch (DataException dex)
             {
                 LabelUSBError.BackColor = Color.Red;
-                LabelUSBError.Text = sample.Message.ToString();
+                LabelUSBError.Text = dex.Message;
             }
-            catch (FormatException sample)
+            catch (FormatException fex)
             {
                 LabelUSBError.BackColor = Color.Red;
-                LabelUSBError.Text = sample.Message.ToString();
+                LabelUSBError.Text = fex.Message;
             }
-            catch (ArgumentOutOfRangeException sample)
+            catch (ArgumentOutOfRangeException aex)
             {
                 LabelUSBError.BackColor = Color.Red;
-                LabelUSBError.Text = sample.ParamName;
+                LabelUSBError.Text = aex.ParamName;
             }
-            catch (Exception sample)
+            catch (Exception ex)
             {
                 LabelUSBError.BackColor = Color.Red;
                 LabelUSBError.Text = "Could not read file";
-                MessageBox.Show(sample.ToString(), "File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.ToString(), "File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

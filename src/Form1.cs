@@ -349,8 +349,7 @@ namespace GUI
 
 		public StringBuilder GetDeviceString(uint idx)
 		{
-			const int MAXDEVNAMELENGH = 8;
-			StringBuilder DeviceStr = new StringBuilder(MAXDEVNAMELENGH);
+			StringBuilder DeviceStr = new StringBuilder(MAXDEVNAMELENGTH);
 			int i;
 
 			Debug("GetDeviceString - ");
@@ -363,7 +362,7 @@ namespace GUI
 				// bytes 13..20.
 				USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, USBClass.REPORTSIZE));
 				SLAB_HID_DEVICE.Hid.Close();
-				for (i = 0; i < MAXDEVNAMELENGH; i++)
+				for (i = 0; i < MAXDEVNAMELENGTH; i++)
 				{
 					DeviceStr.Append(Convert.ToChar(USBClass.InputReport01[i + 13]));
 				}
@@ -520,7 +519,7 @@ namespace GUI
 			using (frmAbout about = new frmAbout("Software - " + SOFTWARE_VERSION, "Firmware - " + ActFWVersion,
 												 "Serial # - " + ActSerialNumber))
 			{
-				DialogResult dr = about.ShowDialog();
+				about.ShowDialog();
 			}
 		}
 
@@ -583,12 +582,12 @@ namespace GUI
 				catch (DataException dex)
 				{
 					LabelUSBError.BackColor = Color.Red;
-					LabelUSBError.Text = dex.Message.ToString();
+					LabelUSBError.Text = dex.Message;
 				}
 				catch (FormatException fex)
 				{
 					LabelUSBError.BackColor = Color.Red;
-					LabelUSBError.Text = fex.Message.ToString();
+					LabelUSBError.Text = fex.Message;
 				}
 				catch (ArgumentOutOfRangeException aex)
 				{
@@ -749,15 +748,15 @@ namespace GUI
 				catch (DataException dex)
 				{
 					LabelUSBError.BackColor = Color.Red;
-					LabelUSBError.Text = dex.Message.ToString();
-					MessageBox.Show(dex.Message.ToString(), dex.Message.ToString(),
+					LabelUSBError.Text = dex.Message;
+					MessageBox.Show(dex.Message, dex.Message,
 							MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 				}
 				catch (FormatException fex)
 				{
 					LabelUSBError.BackColor = Color.Red;
-					LabelUSBError.Text = fex.Message.ToString();
-					MessageBox.Show(fex.Message.ToString(), fex.Message.ToString(),
+					LabelUSBError.Text = fex.Message;
+					MessageBox.Show(fex.Message, fex.Message,
 							MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 				}
 				catch (ArgumentOutOfRangeException aex)
@@ -829,12 +828,12 @@ namespace GUI
 				catch (DataException dex)
 				{
 					LabelUSBError.BackColor = Color.Red;
-					LabelUSBError.Text = dex.Message.ToString();
+					LabelUSBError.Text = dex.Message;
 				}
 				catch (FormatException fex)
 				{
 					LabelUSBError.BackColor = Color.Red;
-					LabelUSBError.Text = fex.Message.ToString();
+					LabelUSBError.Text = fex.Message;
 				}
 				catch (ArgumentOutOfRangeException aex)
 				{
@@ -861,7 +860,7 @@ namespace GUI
 				WaitMessage.Text = "";
 				using (frmUpgrade upgrade = new frmUpgrade("Software - " + SOFTWARE_VERSION, "", "", "Firmware"))
 				{ 
-					DialogResult dr = upgrade.ShowDialog();
+					upgrade.ShowDialog();
 				}
 				WaitMessage.Visible = false;
 			}
