@@ -148,10 +148,10 @@ namespace GUI
 			this.LabelSWVERSION = new System.Windows.Forms.Label();
 			this.LabelTITLE = new System.Windows.Forms.Label();
 			this.LabelVideoInputStatus = new System.Windows.Forms.Label();
-			this.NOHDCPVideoLED = new System.Windows.Forms.RadioButton();
-			this.HDCPVideoLED = new System.Windows.Forms.RadioButton();
+			this.rbInHDCP22 = new System.Windows.Forms.RadioButton();
+			this.rbInHDCP14 = new System.Windows.Forms.RadioButton();
 			this.LabelSinkHPD = new System.Windows.Forms.Label();
-			this.NoVideoLED = new System.Windows.Forms.RadioButton();
+			this.rbInHDCPOff = new System.Windows.Forms.RadioButton();
 			this.SinkHPDLED = new System.Windows.Forms.RadioButton();
 			this.LabelVideoOutput = new System.Windows.Forms.Label();
 			this.labelCFGHexBytes = new System.Windows.Forms.Label();
@@ -2198,10 +2198,10 @@ namespace GUI
 			this.StatusBoxGroup.Controls.Add(this.LabelSWVERSION);
 			this.StatusBoxGroup.Controls.Add(this.LabelTITLE);
 			this.StatusBoxGroup.Controls.Add(this.LabelVideoInputStatus);
-			this.StatusBoxGroup.Controls.Add(this.NOHDCPVideoLED);
-			this.StatusBoxGroup.Controls.Add(this.HDCPVideoLED);
+			this.StatusBoxGroup.Controls.Add(this.rbInHDCP22);
+			this.StatusBoxGroup.Controls.Add(this.rbInHDCP14);
 			this.StatusBoxGroup.Controls.Add(this.LabelSinkHPD);
-			this.StatusBoxGroup.Controls.Add(this.NoVideoLED);
+			this.StatusBoxGroup.Controls.Add(this.rbInHDCPOff);
 			this.StatusBoxGroup.Controls.Add(this.SinkHPDLED);
 			this.StatusBoxGroup.Controls.Add(this.LabelVideoOutput);
 			this.StatusBoxGroup.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2340,56 +2340,56 @@ namespace GUI
 			this.LabelVideoInputStatus.Text = "HDMI INPUT";
 			this.LabelVideoInputStatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// NOHDCPVideoLED
+			// rbInHDCP22
 			// 
-			this.NOHDCPVideoLED.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-			this.NOHDCPVideoLED.Appearance = System.Windows.Forms.Appearance.Button;
-			this.NOHDCPVideoLED.AutoCheck = false;
-			this.NOHDCPVideoLED.AutoSize = true;
-			this.NOHDCPVideoLED.BackColor = System.Drawing.Color.Transparent;
-			this.NOHDCPVideoLED.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.NOHDCPVideoLED.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.NOHDCPVideoLED.FlatAppearance.BorderSize = 0;
-			this.NOHDCPVideoLED.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-			this.NOHDCPVideoLED.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-			this.NOHDCPVideoLED.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-			this.NOHDCPVideoLED.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.NOHDCPVideoLED.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.NOHDCPVideoLED.ImageIndex = 0;
-			this.NOHDCPVideoLED.ImageList = this.LEDImageList;
-			this.NOHDCPVideoLED.Location = new System.Drawing.Point(8, 71);
-			this.NOHDCPVideoLED.Margin = new System.Windows.Forms.Padding(2);
-			this.NOHDCPVideoLED.Name = "NOHDCPVideoLED";
-			this.NOHDCPVideoLED.Size = new System.Drawing.Size(74, 25);
-			this.NOHDCPVideoLED.TabIndex = 0;
-			this.NOHDCPVideoLED.Text = "HDCP 2.2";
-			this.NOHDCPVideoLED.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-			this.NOHDCPVideoLED.UseVisualStyleBackColor = false;
+			this.rbInHDCP22.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.rbInHDCP22.Appearance = System.Windows.Forms.Appearance.Button;
+			this.rbInHDCP22.AutoCheck = false;
+			this.rbInHDCP22.AutoSize = true;
+			this.rbInHDCP22.BackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCP22.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+			this.rbInHDCP22.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.rbInHDCP22.FlatAppearance.BorderSize = 0;
+			this.rbInHDCP22.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCP22.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCP22.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCP22.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.rbInHDCP22.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rbInHDCP22.ImageIndex = 0;
+			this.rbInHDCP22.ImageList = this.LEDImageList;
+			this.rbInHDCP22.Location = new System.Drawing.Point(8, 71);
+			this.rbInHDCP22.Margin = new System.Windows.Forms.Padding(2);
+			this.rbInHDCP22.Name = "rbInHDCP22";
+			this.rbInHDCP22.Size = new System.Drawing.Size(74, 25);
+			this.rbInHDCP22.TabIndex = 0;
+			this.rbInHDCP22.Text = "HDCP 2.2";
+			this.rbInHDCP22.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.rbInHDCP22.UseVisualStyleBackColor = false;
 			// 
-			// HDCPVideoLED
+			// rbInHDCP14
 			// 
-			this.HDCPVideoLED.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-			this.HDCPVideoLED.Appearance = System.Windows.Forms.Appearance.Button;
-			this.HDCPVideoLED.AutoSize = true;
-			this.HDCPVideoLED.BackColor = System.Drawing.Color.Transparent;
-			this.HDCPVideoLED.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.HDCPVideoLED.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.HDCPVideoLED.FlatAppearance.BorderSize = 0;
-			this.HDCPVideoLED.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-			this.HDCPVideoLED.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-			this.HDCPVideoLED.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-			this.HDCPVideoLED.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.HDCPVideoLED.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.HDCPVideoLED.ImageIndex = 0;
-			this.HDCPVideoLED.ImageList = this.LEDImageList;
-			this.HDCPVideoLED.Location = new System.Drawing.Point(8, 51);
-			this.HDCPVideoLED.Margin = new System.Windows.Forms.Padding(2);
-			this.HDCPVideoLED.Name = "HDCPVideoLED";
-			this.HDCPVideoLED.Size = new System.Drawing.Size(74, 25);
-			this.HDCPVideoLED.TabIndex = 0;
-			this.HDCPVideoLED.Text = "HDCP 1.4";
-			this.HDCPVideoLED.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-			this.HDCPVideoLED.UseVisualStyleBackColor = false;
+			this.rbInHDCP14.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.rbInHDCP14.Appearance = System.Windows.Forms.Appearance.Button;
+			this.rbInHDCP14.AutoSize = true;
+			this.rbInHDCP14.BackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCP14.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+			this.rbInHDCP14.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.rbInHDCP14.FlatAppearance.BorderSize = 0;
+			this.rbInHDCP14.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCP14.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCP14.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCP14.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.rbInHDCP14.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rbInHDCP14.ImageIndex = 0;
+			this.rbInHDCP14.ImageList = this.LEDImageList;
+			this.rbInHDCP14.Location = new System.Drawing.Point(8, 51);
+			this.rbInHDCP14.Margin = new System.Windows.Forms.Padding(2);
+			this.rbInHDCP14.Name = "rbInHDCP14";
+			this.rbInHDCP14.Size = new System.Drawing.Size(74, 25);
+			this.rbInHDCP14.TabIndex = 0;
+			this.rbInHDCP14.Text = "HDCP 1.4";
+			this.rbInHDCP14.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.rbInHDCP14.UseVisualStyleBackColor = false;
 			// 
 			// LabelSinkHPD
 			// 
@@ -2404,31 +2404,31 @@ namespace GUI
 			this.LabelSinkHPD.Text = "Disconnected";
 			this.LabelSinkHPD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// NoVideoLED
+			// rbInHDCPOff
 			// 
-			this.NoVideoLED.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-			this.NoVideoLED.Appearance = System.Windows.Forms.Appearance.Button;
-			this.NoVideoLED.AutoSize = true;
-			this.NoVideoLED.BackColor = System.Drawing.Color.Transparent;
-			this.NoVideoLED.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.NoVideoLED.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.NoVideoLED.FlatAppearance.BorderSize = 0;
-			this.NoVideoLED.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-			this.NoVideoLED.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-			this.NoVideoLED.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-			this.NoVideoLED.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.NoVideoLED.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.NoVideoLED.ImageIndex = 0;
-			this.NoVideoLED.ImageList = this.LEDImageList;
-			this.NoVideoLED.Location = new System.Drawing.Point(8, 31);
-			this.NoVideoLED.Margin = new System.Windows.Forms.Padding(2);
-			this.NoVideoLED.Name = "NoVideoLED";
-			this.NoVideoLED.Size = new System.Drawing.Size(72, 25);
-			this.NoVideoLED.TabIndex = 0;
-			this.NoVideoLED.Text = "HDCP Off";
-			this.NoVideoLED.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.NoVideoLED.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-			this.NoVideoLED.UseVisualStyleBackColor = false;
+			this.rbInHDCPOff.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.rbInHDCPOff.Appearance = System.Windows.Forms.Appearance.Button;
+			this.rbInHDCPOff.AutoSize = true;
+			this.rbInHDCPOff.BackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCPOff.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+			this.rbInHDCPOff.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.rbInHDCPOff.FlatAppearance.BorderSize = 0;
+			this.rbInHDCPOff.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCPOff.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCPOff.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+			this.rbInHDCPOff.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.rbInHDCPOff.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rbInHDCPOff.ImageIndex = 0;
+			this.rbInHDCPOff.ImageList = this.LEDImageList;
+			this.rbInHDCPOff.Location = new System.Drawing.Point(8, 31);
+			this.rbInHDCPOff.Margin = new System.Windows.Forms.Padding(2);
+			this.rbInHDCPOff.Name = "rbInHDCPOff";
+			this.rbInHDCPOff.Size = new System.Drawing.Size(72, 25);
+			this.rbInHDCPOff.TabIndex = 0;
+			this.rbInHDCPOff.Text = "HDCP Off";
+			this.rbInHDCPOff.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.rbInHDCPOff.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.rbInHDCPOff.UseVisualStyleBackColor = false;
 			// 
 			// SinkHPDLED
 			// 

@@ -16,7 +16,7 @@ namespace GUI
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		public const int FIRMWARE_VER = 18;
-		public int DeviceFirwareVersion = 0;
+		public int DeviceFirmwareVersion = 0;
 
 
 		public const int MAXDEVNAMELENGTH = 8;
@@ -70,10 +70,10 @@ namespace GUI
 		internal System.Windows.Forms.Label LabelSinkHPD;
 		internal System.Windows.Forms.Label LabelVideoOutput;
 		internal System.Windows.Forms.Label LabelVideoInputStatus;
-		internal System.Windows.Forms.RadioButton NOHDCPVideoLED;
+		internal System.Windows.Forms.RadioButton rbInHDCP22;
 		internal System.Windows.Forms.RadioButton SinkHPDLED;
-		internal System.Windows.Forms.RadioButton HDCPVideoLED;
-		internal System.Windows.Forms.RadioButton NoVideoLED;
+		internal System.Windows.Forms.RadioButton rbInHDCP14;
+		internal System.Windows.Forms.RadioButton rbInHDCPOff;
 		internal System.Windows.Forms.Label LabelSWVERSION;
 		private System.Windows.Forms.GroupBox SystemGroup;
 		private System.Windows.Forms.TabPage DebugTab;
@@ -954,7 +954,7 @@ namespace GUI
 		internal void ShowReport(byte[] report)
 		{
 			RadioButton[][] leds = {
-				new RadioButton[] { NoVideoLED, HDCPVideoLED, NOHDCPVideoLED },
+				new RadioButton[] { rbInHDCPOff, rbInHDCP14, rbInHDCP22 },
 				new RadioButton[] { rbOutHDCPOff, rbOutHDCP14, rbOutHDCP22 },
 				new RadioButton[] { rbHDCP_PASS, rbHDCP_22, rbHDCP_NONE },
 				new RadioButton[] { rbEmbedSource_LR, rbEmbedSource_SPDIF, rbEmbedSource_PASS },

@@ -88,7 +88,7 @@ namespace GUI
 			FormUpdating = true;
 			byte version = InputReport01[USBDeviceMode == 1 ? 1 : 6];
 			if (USBDeviceMode == 1)
-				form.DeviceFirwareVersion = version;
+				form.DeviceFirmwareVersion = version;
 			FWRev = "V" + (version / 16).ToString("X") + "." + (version & 0x0F).ToString("X");
 			form.LabelFWVersion.Text = "FW " + FWRev;
 			form.LabelFWVersion.ForeColor = version == firmware ? SystemColors.ControlText : Color.Red;

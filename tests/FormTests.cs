@@ -114,12 +114,12 @@ public class UnitTests
 			Hid.SourceHdcp = 2;
 			Hid.SinkEdid = Harness.Edid(true);
 			Harness.Select(form, 1);
-			Assert.Equal(new[] { 0, 0, 1 }, new[] { form.NoVideoLED.ImageIndex, form.HDCPVideoLED.ImageIndex, form.NOHDCPVideoLED.ImageIndex });
+			Assert.Equal(new[] { 0, 0, 1 }, new[] { form.rbInHDCPOff.ImageIndex, form.rbInHDCP14.ImageIndex, form.rbInHDCP22.ImageIndex });
 			Assert.Equal(1, form.SinkHPDLED.ImageIndex);
 			Assert.Equal("Connected", form.LabelSinkHPD.Text);
 			Assert.Equal(1, form.rbOutHDCP22.ImageIndex);
 			Assert.Equal("FW V1.2", form.LabelFWVersion.Text);
-			Assert.Equal(Form1.FIRMWARE_VER, form.DeviceFirwareVersion);
+			Assert.Equal(Form1.FIRMWARE_VER, form.DeviceFirmwareVersion);
 			Assert.True(form.learnEDIDToolStripMenuItem.Enabled);
 
 			Hid.SinkEdid = null;
